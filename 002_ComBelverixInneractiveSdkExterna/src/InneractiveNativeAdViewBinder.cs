@@ -198,7 +198,7 @@ namespace Com.Belverix.Inneractive.Sdk.External
             }
 
             [Register(".ctor", "()V", "")]
-            public Builder()
+            public unsafe Builder()
                 : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A non-zero Handle means a subclass constructor or the runtime already bound a
