@@ -144,7 +144,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renrerix.jackson.annotation']/class[@name='SimpleObjectIdResolver']/constructor[@name='SimpleObjectIdResolver' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SimpleObjectIdResolver ()
+		public unsafe SimpleObjectIdResolver ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass activated from Java already has a handle by the time this runs; creating

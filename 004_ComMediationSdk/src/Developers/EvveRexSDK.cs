@@ -154,7 +154,7 @@ namespace Com.Mediation.Sdk.Developers {
 		/// Static and registered with no handler, so it calls straight into Java and a managed
 		/// subclass cannot override it.
 		/// </summary>
-		public static global::Android.App.Activity Activity {
+		public static unsafe global::Android.App.Activity Activity {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk.Developers']/class[@name='EvveRexSDK']/method[@name='getActivity' and count(parameter)=0]"
 			[Register ("getActivity", "()Landroid/app/Activity;", "")]
 			get {

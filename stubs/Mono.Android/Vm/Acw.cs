@@ -82,7 +82,7 @@ namespace JavaVm
 				}
 			var type = tb.CreateType ();
 			if (interfaces.Count > 0)
-				Classes.Add (new java.lang.Class ("managed/" + managed.FullName.Replace ('.', '/').Replace ('+', '$'), type, baseClass, interfaces.ToArray ()), type);
+				Classes.Add (new java.lang.Class (Vm.RegisterOf (managed)?.Name ?? "managed/" + managed.FullName.Replace ('.', '/').Replace ('+', '$'), type, baseClass, interfaces.ToArray ()), type);
 			else
 				Classes.Alias (type, baseClass);
 			return type;

@@ -1071,13 +1071,13 @@ namespace Com.Mopub.Unity
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mopub.unity']/class[@name='MoPubUnityPlugin.UnityEvent']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mopub/unity/MoPubUnityPlugin$UnityEvent;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
-				// Declared to return the base Java Enum, so callers must cast to UnityEvent. An
+				// Typed here as the base Enum, so callers cast the result to UnityEvent. An
 				// unknown name makes Java's valueOf throw, and that surfaces here as a managed
 				// exception.
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/mopub/unity/MoPubUnityPlugin$UnityEvent;";
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
