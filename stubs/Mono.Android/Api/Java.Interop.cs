@@ -139,9 +139,10 @@ namespace Java.Interop
 			Split (encodedMember, out var name, out var sig);
 			return Vm.Guard (() => {
 				var target = Target (self);
-				// As Java.Interop does: a managed subclass calls the declaring class's method non-virtually.
-				bool nonVirtual = dispatch == Dispatch.Nonvirtual || (dispatch == Dispatch.Virtual && self.GetType () != ManagedPeerType);
-				var cls = dispatch == Dispatch.Abstract ? Vm.ClassOf (target) : Class;
+				// As Java.Interop does: a managed subclass calls the method of its bound class (self's peer members) non-virtually.
+				var own = (self as Java.Lang.Object)?.JniPeerMembers ?? this;
+				bool nonVirtual = dispatch == Dispatch.Nonvirtual || (dispatch == Dispatch.Virtual && self.GetType () != own.ManagedPeerType);
+				var cls = dispatch == Dispatch.Abstract ? Vm.ClassOf (target) : dispatch == Dispatch.Virtual ? own.Class : Class;
 				var m = Vm.FindMethod (cls, name, sig, false);
 				return m.Invoke (target, Arguments (sig, parameters), nonVirtual);
 			});
@@ -262,12 +263,13 @@ namespace Java.Interop
 					Packages.Add (new KeyValuePair<string, Converter<string, Type>> (packages [n], lookups [n]));
 		}
 
+		/// <summary>The managed type name mapped to a Java type; "/" in it separates a nested type.</summary>
 		public static string LookupTypeMapping (string [] mappings, string javaType)
 		{
 			var prefix = javaType + ":";
 			foreach (var m in mappings)
 				if (m.StartsWith (prefix, StringComparison.Ordinal))
-					return m.Substring (prefix.Length);
+					return m.Substring (prefix.Length).Replace ('/', '+');
 			return null;
 		}
 	}

@@ -264,6 +264,7 @@ namespace JavaVm
 
 		internal static Type FindManagedType (string assemblyQualifiedName, Assembly near)
 		{
+			assemblyQualifiedName = assemblyQualifiedName.Replace ('/', '+');
 			var t = Type.GetType (assemblyQualifiedName, false);
 			if (t != null)
 				return t;
