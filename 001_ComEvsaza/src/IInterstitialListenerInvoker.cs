@@ -137,7 +137,7 @@ namespace Com.Evsaza {
 		static void n_OnDismissed_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Evsaza.IInterstitialListener __this = global::Java.Lang.Object.GetObject<global::Com.Evsaza.IInterstitialListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnDismissed (!p0);
+			__this.OnDismissed (p0);
 		}
 
 		IntPtr id_onDismissed_Z;
