@@ -25,7 +25,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false)]
@@ -52,24 +51,17 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] bool z;
 		[FieldOffset (0)] int i;
-		[FieldOffset (0)] long j;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
-		public JValue (IJavaObject value) : this () { l = value?.Handle ?? IntPtr.Zero; }
 
 		internal object Get (string descriptor)
 		{
 			switch (descriptor [0]) {
 			case 'Z': return z;
 			case 'I': return i;
-			case 'J': return j;
-			case 'D': return d;
 			default: return Vm.Deref (l);
 			}
 		}
@@ -78,7 +70,6 @@ namespace Android.Runtime
 	public class XAPeerMembers : JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
 	}
 
 	public static class JNINativeWrapper
@@ -88,8 +79,6 @@ namespace Android.Runtime
 
 	public static class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
-
 		public static IntPtr NewString (string text) => Vm.Ref (text);
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => (string) Vm.Deref (value);
 		public static void DeleteLocalRef (IntPtr jobject) { }
@@ -97,7 +86,6 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value?.Handle ?? IntPtr.Zero;
 		public static IntPtr GetObjectClass (IntPtr jobject) => Vm.Ref (Vm.ClassOf (Vm.Deref (jobject)));
-		public static IntPtr FindClass (string classname) => (IntPtr) Vm.Guard (() => Vm.Ref (Vm.FindClass (classname)));
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj != IntPtr.Zero && Vm.Deref<java.lang.Class> (clazz).isInstance (Vm.Deref (obj));
 		public static string GetClassNameFromInstance (IntPtr jobject) => Vm.ClassOf (Vm.Deref (jobject)).getName ();
 
@@ -111,9 +99,6 @@ namespace Android.Runtime
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) =>
 			(IntPtr) Vm.Guard (() => Vm.Ref (Vm.FindMethod (Vm.Deref<java.lang.Class> (kls), name, signature, false)));
-
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) =>
-			(IntPtr) Vm.Guard (() => Vm.Ref (Vm.FindMethod (Vm.Deref<java.lang.Class> (kls), name, signature, true)));
 
 		static unsafe object Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
@@ -129,8 +114,6 @@ namespace Android.Runtime
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { unsafe { Call (jobject, jmethod, null); } }
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) { unsafe { return (bool) Call (jobject, jmethod, null); } }
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) { unsafe { return (int) Call (jobject, jmethod, null); } }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Vm.Ref (Call (jobject, jmethod, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { unsafe { return Vm.Ref (Call (jobject, jmethod, null)); } }
 
@@ -144,7 +127,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr NewArray (string [] array) => array == null ? IntPtr.Zero : Vm.Ref ((string []) array.Clone ());
-		public static IntPtr NewArray (int [] array) => array == null ? IntPtr.Zero : Vm.Ref ((int []) array.Clone ());
 
 		public static IntPtr NewArray<T> (T [] array)
 		{
@@ -166,8 +148,6 @@ namespace Android.Runtime
 				result.SetValue (Vm.ToManaged (java.GetValue (n), element_type), n);
 			return result;
 		}
-
-		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		public static void CopyArray (IntPtr src, string [] dest) => CopyArray<string> (src, dest);
 		public static void CopyArray (string [] src, IntPtr dest) => CopyArray<string> (src, dest);
@@ -227,6 +207,5 @@ namespace Android.Runtime
 	{
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IDictionary<K, V>) Vm.ToManaged (Vm.Deref (handle), typeof (IDictionary<K, V>));
-		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => Vm.Ref (Vm.ToJava (dictionary));
 	}
 }

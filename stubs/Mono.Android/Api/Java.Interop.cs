@@ -18,7 +18,6 @@ namespace Java.Interop
 		Invalid = 0,
 		Local = 1,
 		Global = 2,
-		WeakGlobal = 3,
 	}
 
 	public struct JniObjectReference
@@ -31,43 +30,26 @@ namespace Java.Interop
 
 		public readonly IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JniArgumentValue
 	{
 		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] sbyte b;
-		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
-		[FieldOffset (0)] long j;
-		[FieldOffset (0)] float f;
 		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
-		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 
 		internal object Get (string descriptor)
 		{
 			switch (descriptor [0]) {
 			case 'Z': return z;
-			case 'B': return b;
-			case 'C': return c;
-			case 'S': return s;
 			case 'I': return i;
-			case 'J': return j;
-			case 'F': return f;
 			case 'D': return d;
 			default: return Vm.Deref (l);
 			}
@@ -92,11 +74,12 @@ namespace Java.Interop
 	/// <summary>Member access of one bound Java class, by JNI name and descriptor ("name.(args)ret").</summary>
 	public class JniPeerMembers
 	{
+		readonly string jniPeerTypeName;
 		JniType type;
 
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface = false)
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
+			this.jniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			InstanceMethods = new JniInstanceMethods (this);
 			InstanceFields = new JniInstanceFields (this);
@@ -104,9 +87,8 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
-		public JniType JniPeerType => type ??= new JniType (Vm.FindClass (JniPeerTypeName));
+		public JniType JniPeerType => type ??= new JniType (Vm.FindClass (jniPeerTypeName));
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniInstanceFields InstanceFields { get; }
 		public JniStaticMethods StaticMethods { get; }
@@ -177,13 +159,9 @@ namespace Java.Interop
 
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call (encodedMember, self, parameters, Dispatch.Virtual);
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call (encodedMember, self, parameters, Dispatch.Abstract);
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call (encodedMember, self, parameters, Dispatch.Nonvirtual);
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) m.Call (encodedMember, self, parameters, Dispatch.Virtual);
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) m.Call (encodedMember, self, parameters, Dispatch.Abstract);
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) m.Call (encodedMember, self, parameters, Dispatch.Nonvirtual);
 			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) m.Call (encodedMember, self, parameters, Dispatch.Virtual);
-			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) m.Call (encodedMember, self, parameters, Dispatch.Abstract);
-			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) m.Call (encodedMember, self, parameters, Dispatch.Nonvirtual);
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Local (m.Call (encodedMember, self, parameters, Dispatch.Virtual));
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Local (m.Call (encodedMember, self, parameters, Dispatch.Abstract));
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Local (m.Call (encodedMember, self, parameters, Dispatch.Nonvirtual));
@@ -218,10 +196,8 @@ namespace Java.Interop
 			}
 
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
-			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Local (Get (encodedMember, self));
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, Vm.Deref (value.Handle));
 		}
 
@@ -243,10 +219,8 @@ namespace Java.Interop
 			}
 
 			public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
-			public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
 			public JniObjectReference GetObjectValue (string encodedMember) => Local (Get (encodedMember));
 			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, Vm.Deref (value.Handle));
 		}
 	}

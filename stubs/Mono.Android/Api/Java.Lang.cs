@@ -171,12 +171,6 @@ namespace Java.Lang
 
 	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
 	public partial class IllegalStateException : RuntimeException { public IllegalStateException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-
-	[Register ("java/lang/NullPointerException", DoNotGenerateAcw = true)]
-	public partial class NullPointerException : RuntimeException { public NullPointerException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-
-	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
-	public partial class Error : Throwable { public Error (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Java.Util

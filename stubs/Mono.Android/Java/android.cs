@@ -20,9 +20,7 @@ namespace android.view
 		OnClickListener clickListener;
 
 		public View (android.content.Context context) { this.context = context; }
-		public android.content.Context getContext () => context;
 		public virtual void setOnClickListener (OnClickListener l) => clickListener = l;
-		public bool hasOnClickListeners () => clickListener != null;
 
 		/// <summary>A user's tap: calls the click listener, answering whether there was one.</summary>
 		public virtual bool performClick ()

@@ -76,7 +76,6 @@ namespace java.lang
 		public string name () { Resolve (); return enumName; }
 		public int ordinal () { Resolve (); return enumOrdinal; }
 		public override string toString () => name ();
-		public int compareTo (Enum other) => ordinal () - other.ordinal ();
 
 		/// <summary>The constants of an enum class: its public static readonly fields of its own type, in order.</summary>
 		public static KeyValuePair<string, Enum> [] Constants (System.Type type)
@@ -175,7 +174,7 @@ namespace java.lang
 						continue;
 					var d = f.GetCustomAttribute<JavaAttribute> (false)?.Signature ?? Descriptors.Of (f.FieldType);
 					if (d != null)
-						fs [f.Name + "." + d] = new JField { Name = f.Name, Descriptor = d, Field = f };
+						fs [f.Name + "." + d] = new JField { Field = f };
 				}
 				foreach (var c in Type.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)) {
 					var sig = Descriptors.Method (c);
@@ -199,15 +198,10 @@ namespace java.lang
 			}
 		}
 
-		internal void AddMethod (JMethod m) => Methods [m.Name + "." + m.Signature] = m;
-
 		public string getName () => Name.Replace ('/', '.');
-		public string getSimpleName () => Name.Substring (System.Math.Max (Name.LastIndexOf ('/'), Name.LastIndexOf ('$')) + 1);
 		public Class getSuperclass () { ResolveHierarchy (); return superclass; }
 		public Class [] getInterfaces () { ResolveHierarchy (); return interfaces; }
 		public bool isInterface () => Type != null && Type.IsInterface;
-		public bool isEnum () => Type != null && typeof (Enum).IsAssignableFrom (Type) && Type != typeof (Enum);
-		public object [] getEnumConstants () => isEnum () ? Enum.Constants (Type).Select (c => (object) c.Value).ToArray () : null;
 
 		internal IEnumerable<Class> AllInterfaces ()
 		{
@@ -247,7 +241,6 @@ namespace java.lang
 	public class IllegalArgumentException : RuntimeException { public IllegalArgumentException (string message = null) : base (message) { } }
 	public class IllegalStateException : RuntimeException { public IllegalStateException (string message = null) : base (message) { } }
 	public class NullPointerException : RuntimeException { public NullPointerException (string message = null) : base (message) { } }
-	public class UnsupportedOperationException : RuntimeException { public UnsupportedOperationException (string message = null) : base (message) { } }
 	public class InstantiationException : Exception { public InstantiationException (string message = null) : base (message) { } }
 	public class Error : Throwable { public Error (string message = null) : base (message) { } }
 	public class LinkageError : Error { public LinkageError (string message = null) : base (message) { } }

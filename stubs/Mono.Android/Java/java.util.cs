@@ -61,7 +61,6 @@ namespace java.util
 		public bool isEmpty () => items.Count == 0;
 		public bool contains (object o) => items.Contains (o);
 		public bool add (object o) => items.Add (o);
-		public bool remove (object o) => items.Remove (o);
 		public IEnumerable<object> Items () => items;
 		public override bool equals (object o) => o is Set s && s.size () == items.Count && s.Items ().All (items.Contains);
 		public override int hashCode () => items.Sum (lang.Object.Hash);
@@ -100,7 +99,6 @@ namespace java.util
 
 		public string getLanguage () => language;
 		public string getCountry () => country;
-		public string getVariant () => variant;
 
 		/// <summary>Locale.forLanguageTag: "en-US" (or "en_US") to a locale.</summary>
 		public static Locale forLanguageTag (string tag)

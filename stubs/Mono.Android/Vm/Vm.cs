@@ -30,7 +30,6 @@ namespace JavaVm
 		public Func<object, object[], object> Body;
 		internal Func<object, object[], object> virtualCall, directCall;
 		public string[] ParameterTypes => Descriptors.Parameters (Signature);
-		public string ReturnType => Descriptors.Return (Signature);
 
 		public object Invoke (object target, object[] args, bool nonVirtual = false)
 		{
@@ -44,7 +43,6 @@ namespace JavaVm
 
 	public sealed class JField
 	{
-		public string Name, Descriptor;
 		public FieldInfo Field;
 		public bool IsStatic => Field.IsStatic;
 	}
@@ -119,8 +117,6 @@ namespace JavaVm
 			return null;
 		}
 
-		/// <summary>The managed peer of a Java object, if it has one.</summary>
-		public static object PeerOf (object javaObject) => javaObject == null ? null : PeerOf (Ref (javaObject));
 
 		// ---- classes ----
 		public static java.lang.Class ClassOf (object value) => ClassOfType (value.GetType ());
@@ -457,7 +453,5 @@ namespace JavaVm
 			}
 			return list.ToArray ();
 		}
-
-		public static string Return (string signature) => signature.Substring (signature.IndexOf (')') + 1);
 	}
 }
