@@ -50,6 +50,8 @@ namespace Tests
 			Assert.Equal (OptBoolean.False, OptBoolean.ValueOf ("FALSE"));
 		}
 
+		// J10: the attribute classes apply to a C# class (their effect is on the Java wrappers a device build generates).
+		[JsonTypeInfo (Property = "kind", Visible = true), JsonTypeName (Value = "date"), JsonUnwrapped (Prefix = "d_"), JsonValue (Value = false), JsonView]
 		class DateFormat : Java.Lang.Object, IJsonFormat
 		{
 			public OptBoolean Lenient () => OptBoolean.False;
