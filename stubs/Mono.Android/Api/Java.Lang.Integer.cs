@@ -11,5 +11,6 @@ namespace Java.Lang
 	{
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base (Vm.Ref (java.lang.Integer.valueOf (value)), JniHandleOwnership.TransferLocalRef) { }
+		public int IntValue () => ((java.lang.Integer) Vm.Deref (Handle)).intValue ();
 	}
 }
