@@ -29,9 +29,10 @@ namespace Tests
 		{
 			var ab = JsonIgnorePropertiesValue.ForIgnoredProperties ("a", "b");
 			var c = JsonIgnorePropertiesValue.ForIgnoredProperties (new [] { "c" }.ToList ()).WithAllowGetters ();
-			var merged = JsonIgnorePropertiesValue.InvokeMerge (ab, c);
+			var merged = JsonIgnorePropertiesValue.InvokeMerge (ab.WithoutMerge (), c);
 			Assert.Equal (new [] { "a", "b", "c" }, merged.Ignored.OrderBy (n => n));
 			Assert.True (merged.AllowGetters);
+			Assert.True (merged.Merge);
 			Assert.False (merged.IgnoreUnknown);
 			Assert.Empty (merged.FindIgnoredForSerialization ());
 			Assert.Equal (new [] { "a", "b", "c" }, merged.FindIgnoredForDeserialization ().OrderBy (n => n));
@@ -63,11 +64,14 @@ namespace Tests
 		[Fact]
 		public void AutoDetectOverridesKeepDefaultVisibilitiesOfTheBase ()
 		{
+			Assert.Equal (new [] { PropertyAccessor.Getter, PropertyAccessor.Setter, PropertyAccessor.Creator, PropertyAccessor.Field,
+				PropertyAccessor.IsGetter, PropertyAccessor.None, PropertyAccessor.All }, PropertyAccessor.Values ());
+			Assert.Equal (4, PropertyAccessor.IsGetter.Ordinal ());
 			var getters = JsonAutoDetectValue.Construct (PropertyAccessor.Getter, JsonAutoDetectVisibility.Any);
 			Assert.Equal (JsonAutoDetectVisibility.Default, getters.FieldVisibility);
 			var merged = JsonAutoDetectValue.Merge (JsonAutoDetectValue.DefaultVisibility (), getters);
 			Assert.Equal (JsonAutoDetectVisibility.Any, merged.GetterVisibility);
-			Assert.Equal (JsonAutoDetectVisibility.PublicOnly, merged.FieldVisibility);
+			Assert.Equal (new [] { JsonAutoDetectVisibility.PublicOnly, JsonAutoDetectVisibility.Any }, new [] { merged.FieldVisibility, merged.SetterVisibility });
 			Assert.Equal (JsonAutoDetectValue.DefaultVisibility (), merged.WithGetterVisibility (JsonAutoDetectVisibility.PublicOnly));
 
 			var five = JsonAutoDetectValue.Construct (JsonAutoDetectVisibility.None, null, JsonAutoDetectVisibility.NonPrivate,

@@ -90,8 +90,8 @@ namespace com.renrerix.jackson.annotation
 
 	public sealed class PropertyAccessor : java.lang.Enum
 	{
-		public static readonly PropertyAccessor GETTER = new PropertyAccessor (), IS_GETTER = new PropertyAccessor (),
-			SETTER = new PropertyAccessor (), CREATOR = new PropertyAccessor (), FIELD = new PropertyAccessor (),
+		public static readonly PropertyAccessor GETTER = new PropertyAccessor (), SETTER = new PropertyAccessor (),
+			CREATOR = new PropertyAccessor (), FIELD = new PropertyAccessor (), IS_GETTER = new PropertyAccessor (),
 			NONE = new PropertyAccessor (), ALL = new PropertyAccessor ();
 
 		bool Is (PropertyAccessor kind) => this == kind || this == ALL;

@@ -187,7 +187,7 @@ namespace com.renrerix.jackson.annotation
 					return overrides;
 				return With (new java.util.HashSet (_ignored.Items ().Concat (overrides._ignored.Items ())),
 					_ignoreUnknown || overrides._ignoreUnknown, _allowGetters || overrides._allowGetters,
-					_allowSetters || overrides._allowSetters, _merge);
+					_allowSetters || overrides._allowSetters, true);
 			}
 
 			public virtual java.lang.Class valueFor () => Vm.ClassOfType (typeof (JsonIgnoreProperties));
@@ -270,9 +270,9 @@ namespace com.renrerix.jackson.annotation
 
 		public class Value : java.lang.Object, JacksonAnnotationValue, java.io.Serializable
 		{
-			/// <summary>The visibilities used when nothing says otherwise: public members only.</summary>
+			/// <summary>The visibilities used when nothing says otherwise: public members only, but setters of any visibility.</summary>
 			public static readonly Value DEFAULT = new Value (Visibility.PUBLIC_ONLY, Visibility.PUBLIC_ONLY, Visibility.PUBLIC_ONLY,
-				Visibility.PUBLIC_ONLY, Visibility.PUBLIC_ONLY);
+				Visibility.ANY, Visibility.PUBLIC_ONLY);
 
 			/// <summary>Every accessor at Visibility.DEFAULT: adds nothing when used as overrides.</summary>
 			static readonly Value NO_OVERRIDES = new Value (Visibility.DEFAULT, Visibility.DEFAULT, Visibility.DEFAULT, Visibility.DEFAULT, Visibility.DEFAULT);
