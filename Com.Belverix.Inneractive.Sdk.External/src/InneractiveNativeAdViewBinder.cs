@@ -147,7 +147,7 @@ namespace Com.Belverix.Inneractive.Sdk.External
             /// JNI signature of each setter: it takes one int (I) and returns the Builder, which is
             /// what allows chained calls.
             /// </summary>
-            private const string BuilderSignature = "(I)Lcom/belverix/inneractive/sdk/external/InneractiveNativeAdViewBinder$Builder;";
+            private const string IntSetterSignature = "(I)Lcom/belverix/inneractive/sdk/external/InneractiveNativeAdViewBinder$Builder;";
 
             internal static readonly JniPeerMembers _members = new XAPeerMembers("com/belverix/inneractive/sdk/external/InneractiveNativeAdViewBinder$Builder", typeof(Builder));
 
@@ -231,7 +231,7 @@ namespace Com.Belverix.Inneractive.Sdk.External
                 // The JNI member key is the Java method name, a dot, then the shared
                 // "(I)...Builder;" signature, so every int setter reuses one signature string. A
                 // mistyped name fails only at run time, when the method lookup misses.
-                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod(methodName + "." + BuilderSignature, this, args);
+                JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod(methodName + "." + IntSetterSignature, this, args);
                 // The Java setter returns a Builder, usually the same Java object, and GetObject
                 // maps it back to the existing managed peer when there is one. The returned local
                 // reference is transferred so it is released here.
@@ -328,7 +328,7 @@ namespace Com.Belverix.Inneractive.Sdk.External
             }
 
             /// <summary>
-            /// Still bound so existing layouts compile, but marked obsolete; its handler and
+            /// Still bound so existing callers compile, but marked obsolete; its handler and
             /// callback carry the same mark to avoid warnings.
             /// </summary>
             [Obsolete("deprecated")]
