@@ -67,7 +67,7 @@ namespace Com.Evsaza {
 
 		/// <summary>
 		/// Named in the Register attribute of the AdId getter, so the runtime can find it by
-		/// reflection when a Java subclass overrides getAdId and calls back into managed code.
+		/// reflection when a managed subclass overrides AdId and Java calls getAdId.
 		/// </summary>
 		static Delegate GetGetAdIdHandler ()
 		{
