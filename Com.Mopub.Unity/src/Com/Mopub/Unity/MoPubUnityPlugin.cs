@@ -15,10 +15,9 @@ namespace Com.Mopub.Unity
 		static Delegate cb_getConsentedPrivacyPolicyVersion;
 #pragma warning disable 0169
 		/// <summary>
-		/// Reached only by name through the Register connector string, which is why the
-		/// unused-member warning is suppressed around it. The delegate is created on first request
-		/// and kept in a static field, so it stays reachable for as long as Java may call through
-		/// the native pointer made from it.
+		/// Reached only by name through the Register connector string. The delegate is created on
+		/// first request and kept in a static field, so it stays reachable for as long as Java may
+		/// call through the native pointer made from it.
 		/// </summary>
 		static Delegate GetGetConsentedPrivacyPolicyVersionHandler ()
 		{
