@@ -330,7 +330,8 @@ namespace Com.Mediation.Sdk {
 		}
 
 		/// <summary>
-		/// Only this class exposes the V readiness check and the LoadV and ShowV calls.
+		/// Unlike Unity_appmediation, this class exposes the V readiness check and the LoadV and
+		/// ShowV calls.
 		/// </summary>
 		public static unsafe bool IsReadyV {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appnext']/method[@name='isReadyV' and count(parameter)=0]"
@@ -550,8 +551,7 @@ namespace Com.Mediation.Sdk {
 		[global::Android.Runtime.Register ("HideB", "()V", "")]
 		public static unsafe void HideB ()
 		{
-			// Only this class exposes a way to hide the banner. The call is passed straight to the
-			// Java static HideB.
+			// The call is passed straight to the Java static HideB.
 			try {
 				_members.StaticMethods.InvokeVoidMethod ("HideB.()V", null);
 			} finally {
