@@ -1,0 +1,223 @@
+using System;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+
+namespace Com.Mediation.Sdk {
+	/// <summary>
+	/// Same pattern as Unity_appmediation, plus IsShowedB and HideB for the banner.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/mediation/sdk/Unity_appodeal", DoNotGenerateAcw=true)]
+	public class Unity_appodeal : global::Java.Lang.Object {
+
+		[global::Android.Runtime.Register ("initialized")]
+		public static unsafe global::Java.Lang.Boolean Initialized {
+			get {
+				// The result is a boxed Boolean and may be null.
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("initialized.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				// A null value clears the Java field.
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new global::Java.Interop.JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		[global::Android.Runtime.Register ("injected")]
+		public static unsafe global::Java.Lang.Boolean Injected {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("injected.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new global::Java.Interop.JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Unity_appodeal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe Unity_appodeal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// This skips creation when a handle is already attached.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniObjectReference o;
+				o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				// Bind the handle before the Java constructor runs.
+				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+		public static unsafe bool IsReadyB {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='isReadyB' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("isReadyB", "()Z", "")]
+			get {
+				try {
+					bool __ret = _members.StaticMethods.InvokeBooleanMethod ("isReadyB.()Z", null);
+					return __ret;
+				} finally {
+				}
+			}
+		}
+
+		public static unsafe bool IsReadyI {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='isReadyI' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("isReadyI", "()Z", "")]
+			get {
+				try {
+					bool __ret = _members.StaticMethods.InvokeBooleanMethod ("isReadyI.()Z", null);
+					return __ret;
+				} finally {
+				}
+			}
+		}
+
+		public static unsafe bool IsReadyR {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='isReadyR' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("isReadyR", "()Z", "")]
+			get {
+				try {
+					bool __ret = _members.StaticMethods.InvokeBooleanMethod ("isReadyR.()Z", null);
+					return __ret;
+				} finally {
+				}
+			}
+		}
+
+		/// <summary>
+		/// Only this class reports whether the banner is shown. The getter calls into Java each
+		/// time, so the value is not cached.
+		/// </summary>
+		public static unsafe bool IsShowedB {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='isShowedB' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("isShowedB", "()Z", "")]
+			get {
+				try {
+					bool __ret = _members.StaticMethods.InvokeBooleanMethod ("isShowedB.()Z", null);
+					return __ret;
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='HideB' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("HideB", "()V", "")]
+		public static unsafe void HideB ()
+		{
+			// The call is passed straight to the Java static HideB.
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("HideB.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='Initialization' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("Initialization", "()V", "")]
+		public static unsafe void Initialization ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("Initialization.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='LoadB' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("LoadB", "()V", "")]
+		public static unsafe void LoadB ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("LoadB.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='LoadI' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("LoadI", "()V", "")]
+		public static unsafe void LoadI ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("LoadI.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='LoadR' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("LoadR", "()V", "")]
+		public static unsafe void LoadR ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("LoadR.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='ShowB' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("ShowB", "(I)V", "")]
+		public static unsafe void ShowB (int position)
+		{
+			// The position is passed to Java unchecked, as in the other ShowB.
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (position);
+				_members.StaticMethods.InvokeVoidMethod ("ShowB.(I)V", __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='ShowI' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("ShowI", "()V", "")]
+		public static unsafe void ShowI ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("ShowI.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_appodeal']/method[@name='ShowR' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("ShowR", "()V", "")]
+		public static unsafe void ShowR ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("ShowR.()V", null);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// The class path must match the Java class exactly.
+		/// </summary>
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/mediation/sdk/Unity_appodeal", typeof (Unity_appodeal));
+	}
+}

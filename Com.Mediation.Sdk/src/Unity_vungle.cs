@@ -1,0 +1,160 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Mediation.Sdk
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']"
+	[global::Android.Runtime.Register ("com/mediation/sdk/Unity_vungle", DoNotGenerateAcw=true)]
+	public class Unity_vungle : global::Java.Lang.Object {
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/field[@name='initialized']"
+		[global::Android.Runtime.Register ("initialized")]
+		public static global::Java.Lang.Boolean Initialized {
+			get {
+				// This reads the vungle copy of the flag. A null return means the Java field holds
+				// null.
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("initialized.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				var __v = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new JniObjectReference (__v));
+				} finally {
+					// This releases the temporary local reference in every case, matching the
+					// other setters.
+					JNIEnv.DeleteLocalRef (__v);
+				}
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/field[@name='injected']"
+		[global::Android.Runtime.Register ("injected")]
+		public static global::Java.Lang.Boolean Injected {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("injected.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				var __v = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new JniObjectReference (__v));
+				} finally {
+					JNIEnv.DeleteLocalRef (__v);
+				}
+			}
+		}
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Unity_vungle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/constructor[@name='Unity_vungle' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe Unity_vungle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// This is the same guard against creating a second Java peer for a subclass.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/method[@name='isReadyI' and count(parameter)=0]"
+		public static unsafe bool IsReadyI {
+			[Register ("isReadyI", "()Z", "")]
+			get {
+				try {
+					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isReadyI.()Z", null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/method[@name='isReadyR' and count(parameter)=0]"
+		public static unsafe bool IsReadyR {
+			[Register ("isReadyR", "()Z", "")]
+			get {
+				try {
+					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isReadyR.()Z", null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/method[@name='Initialization' and count(parameter)=0]"
+		[Register ("Initialization", "()V", "")]
+		public static unsafe void Initialization ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("Initialization.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/method[@name='LoadI' and count(parameter)=0]"
+		[Register ("LoadI", "()V", "")]
+		public static unsafe void LoadI ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("LoadI.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/method[@name='LoadR' and count(parameter)=0]"
+		[Register ("LoadR", "()V", "")]
+		public static unsafe void LoadR ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("LoadR.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/method[@name='ShowI' and count(parameter)=0]"
+		[Register ("ShowI", "()V", "")]
+		public static unsafe void ShowI ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("ShowI.()V", null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mediation.sdk']/class[@name='Unity_vungle']/method[@name='ShowR' and count(parameter)=0]"
+		[Register ("ShowR", "()V", "")]
+		public static unsafe void ShowR ()
+		{
+			try {
+				_members.StaticMethods.InvokeVoidMethod ("ShowR.()V", null);
+			} finally {
+			}
+		}
+		/// <summary>
+		/// The type name here must stay in step with the Register attribute on Unity_vungle.
+		/// </summary>
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/mediation/sdk/Unity_vungle", typeof (Unity_vungle));
+	}
+}
