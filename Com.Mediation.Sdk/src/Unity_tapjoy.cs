@@ -24,15 +24,15 @@ namespace Com.Mediation.Sdk
 				// The managed value is turned into a fresh local JNI reference, because SetValue
 				// needs a raw reference. A null value gives a zero handle, which stores Java null
 				// in the field.
-				var __v = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new JniObjectReference (__v));
+					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new JniObjectReference (native_value));
 				} finally {
 					// The local reference is released in finally even if SetValue throws. Without
 					// this each assignment would leak one slot of the thread's limited local
 					// reference table. The Java field keeps its own reference to the object, so
 					// releasing ours does not clear it.
-					JNIEnv.DeleteLocalRef (__v);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -48,11 +48,11 @@ namespace Com.Mediation.Sdk
 			set {
 				// This follows the initialized setter: it makes a temporary local reference for
 				// the call, and the finally block always deletes it.
-				var __v = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new JniObjectReference (__v));
+					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__v);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

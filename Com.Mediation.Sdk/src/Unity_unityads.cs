@@ -17,14 +17,14 @@ namespace Com.Mediation.Sdk
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("initialized.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __v = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new JniObjectReference (__v));
+					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new JniObjectReference (native_value));
 				} finally {
 					// The finally block releases the temporary local reference even when storing
 					// the value fails, so repeated assignments do not fill the local reference
 					// table.
-					JNIEnv.DeleteLocalRef (__v);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -36,11 +36,11 @@ namespace Com.Mediation.Sdk
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("injected.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __v = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new JniObjectReference (__v));
+					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__v);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -17,13 +17,13 @@ namespace Com.Mediation.Sdk
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("initialized.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __v = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new JniObjectReference (__v));
+					_members.StaticFields.SetValue ("initialized.Ljava/lang/Boolean;", new JniObjectReference (native_value));
 				} finally {
 					// This releases the temporary local reference in every case, matching the
 					// other setters.
-					JNIEnv.DeleteLocalRef (__v);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -35,11 +35,11 @@ namespace Com.Mediation.Sdk
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (_members.StaticFields.GetObjectValue ("injected.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __v = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new JniObjectReference (__v));
+					_members.StaticFields.SetValue ("injected.Ljava/lang/Boolean;", new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__v);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
