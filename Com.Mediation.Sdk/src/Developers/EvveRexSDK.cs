@@ -14,7 +14,7 @@ namespace Com.Mediation.Sdk.Developers {
 
 		/// <summary>
 		/// The JNI class name here must match the Register attribute above. Every member lookup and
-		/// call in this file goes through this table.
+		/// call in this class goes through this table; ControlSubThread has its own.
 		/// </summary>
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/mediation/sdk/Developers/EvveRexSDK", typeof (EvveRexSDK));
 
