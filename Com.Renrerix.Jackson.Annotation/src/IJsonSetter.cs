@@ -10,7 +10,7 @@ namespace Com.Renrerix.Jackson.Annotation
 	public interface IJsonSetter : global::Java.Lang.Annotation.IAnnotation {
 
 		/// <summary>
-		/// Returns a Nulls value through the invoker; the Java type is JsonSetter's Nulls enum.
+		/// Returns a Nulls value through the invoker; the Java type is the top-level Nulls enum.
 		/// </summary>
 		[global::Android.Runtime.Register ("contentNulls", "()Lcom/renrerix/jackson/annotation/Nulls;", "GetContentNullsHandler:Com.Renrerix.Jackson.Annotation.IJsonSetterInvoker, jackson-annotations-2.9.0")]
 		Com.Renrerix.Jackson.Annotation.Nulls ContentNulls ();

@@ -138,8 +138,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 			const string __id = "get.(Lcom/renrerix/jackson/annotation/JsonFormat$Feature;)Ljava/lang/Boolean;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				// Comparing as object avoids any overloaded equality operator on the feature type.
-				__args [0] = new JniArgumentValue (((object) f) == null ? IntPtr.Zero : ((global::Java.Lang.Object) f).Handle);
+				__args [0] = new JniArgumentValue ((f == null) ? IntPtr.Zero : ((global::Java.Lang.Object) f).Handle);
 				// Virtual dispatch, so a Java subclass override of get is honored.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The Java return type is a boxed Boolean, so the result can be null. Callers must

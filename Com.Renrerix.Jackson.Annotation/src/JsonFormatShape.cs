@@ -97,7 +97,7 @@ namespace Com.Renrerix.Jackson.Annotation
 
         /// <summary>
         /// ThresholdClass and ThresholdType tell the base class which Java class and managed type
-        /// this wrapper binds, so it does not have to look them up on each call.
+        /// this wrapper binds.
         /// </summary>
         protected override IntPtr ThresholdClass {
             get { return _members.JniPeerType.PeerReference.Handle; }

@@ -815,7 +815,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 			IntPtr native_values = JNIEnv.NewArray (values);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((IntPtr) native_values);
+				__args [0] = new JniArgumentValue (native_values);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonFormatValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

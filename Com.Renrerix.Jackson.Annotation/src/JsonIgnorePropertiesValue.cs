@@ -391,7 +391,7 @@ namespace Com.Renrerix.Jackson.Annotation
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A non-null src must be a Java.Lang.Object subclass, because the cast to reach
 				// its handle throws otherwise. A null src is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue (((object) src) == null ? IntPtr.Zero : ((global::Java.Lang.Object) src).Handle);
+				__args [0] = new JniArgumentValue ((src == null) ? IntPtr.Zero : ((global::Java.Lang.Object) src).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIgnorePropertiesValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -593,8 +593,7 @@ namespace Com.Renrerix.Jackson.Annotation
 		static IntPtr n_WithIgnored_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ignored)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIgnorePropertiesValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// DoNotTransfer leaves the incoming array reference with the Java caller. The managed
-			// copy is only a snapshot for the override to read.
+			// DoNotTransfer leaves the incoming array reference with the Java caller.
 			string[] ignored = (string[]) global::Android.Runtime.JNIEnv.GetArray (native_ignored, JniHandleOwnership.DoNotTransfer, typeof (string));
 			var __ret = JNIEnv.ToLocalJniHandle (__this.WithIgnored (ignored));
 			// After the managed override returns, its changes to the string elements are written

@@ -177,10 +177,10 @@ namespace Com.Renrerix.Jackson.Annotation {
 				// Same guard and creation order as the one-argument constructor above: handle
 				// first, then the Java constructor.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) vi) == null ? IntPtr.Zero : ((global::Java.Lang.Object) vi).Handle);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) ci) == null ? IntPtr.Zero : ((global::Java.Lang.Object) ci).Handle);
-				__args [2] = new JniArgumentValue (((global::Java.Lang.Object) valueFilter) == null ? IntPtr.Zero : ((global::Java.Lang.Object) valueFilter).Handle);
-				__args [3] = new JniArgumentValue (((global::Java.Lang.Object) contentFilter) == null ? IntPtr.Zero : ((global::Java.Lang.Object) contentFilter).Handle);
+				__args [0] = new JniArgumentValue ((vi == null) ? IntPtr.Zero : ((global::Java.Lang.Object) vi).Handle);
+				__args [1] = new JniArgumentValue ((ci == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ci).Handle);
+				__args [2] = new JniArgumentValue ((valueFilter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueFilter).Handle);
+				__args [3] = new JniArgumentValue ((contentFilter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) contentFilter).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/renrerix/jackson/annotation/JsonInclude$Include;Lcom/renrerix/jackson/annotation/JsonInclude$Include;Ljava/lang/Class;Ljava/lang/Class;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/renrerix/jackson/annotation/JsonInclude$Include;Lcom/renrerix/jackson/annotation/JsonInclude$Include;Ljava/lang/Class;Ljava/lang/Class;)V", this, __args);
@@ -244,8 +244,8 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) valueIncl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) valueIncl).Handle);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) contentIncl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) contentIncl).Handle);
+				__args [0] = new JniArgumentValue ((valueIncl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueIncl).Handle);
+				__args [1] = new JniArgumentValue ((contentIncl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) contentIncl).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("construct.(Lcom/renrerix/jackson/annotation/JsonInclude$Include;Lcom/renrerix/jackson/annotation/JsonInclude$Include;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -258,10 +258,10 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) valueIncl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) valueIncl).Handle);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) contentIncl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) contentIncl).Handle);
-				__args [2] = new JniArgumentValue (((global::Java.Lang.Object) valueFilter) == null ? IntPtr.Zero : ((global::Java.Lang.Object) valueFilter).Handle);
-				__args [3] = new JniArgumentValue (((global::Java.Lang.Object) contentFilter) == null ? IntPtr.Zero : ((global::Java.Lang.Object) contentFilter).Handle);
+				__args [0] = new JniArgumentValue ((valueIncl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueIncl).Handle);
+				__args [1] = new JniArgumentValue ((contentIncl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) contentIncl).Handle);
+				__args [2] = new JniArgumentValue ((valueFilter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueFilter).Handle);
+				__args [3] = new JniArgumentValue ((contentFilter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) contentFilter).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("construct.(Lcom/renrerix/jackson/annotation/JsonInclude$Include;Lcom/renrerix/jackson/annotation/JsonInclude$Include;Ljava/lang/Class;Ljava/lang/Class;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -299,7 +299,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) @base) == null ? IntPtr.Zero : ((global::Java.Lang.Object) @base).Handle);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) overrides) == null ? IntPtr.Zero : ((global::Java.Lang.Object) overrides).Handle);
+				__args [1] = new JniArgumentValue ((overrides == null) ? IntPtr.Zero : ((global::Java.Lang.Object) overrides).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("merge.(Lcom/renrerix/jackson/annotation/JsonInclude$Value;Lcom/renrerix/jackson/annotation/JsonInclude$Value;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -409,7 +409,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) filter) == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
+				__args [0] = new JniArgumentValue ((filter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withContentFilter.(Ljava/lang/Class;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -441,7 +441,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) incl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) incl).Handle);
+				__args [0] = new JniArgumentValue ((incl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) incl).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withContentInclusion.(Lcom/renrerix/jackson/annotation/JsonInclude$Include;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -474,7 +474,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) overrides) == null ? IntPtr.Zero : ((global::Java.Lang.Object) overrides).Handle);
+				__args [0] = new JniArgumentValue ((overrides == null) ? IntPtr.Zero : ((global::Java.Lang.Object) overrides).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withOverrides.(Lcom/renrerix/jackson/annotation/JsonInclude$Value;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -505,7 +505,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) filter) == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
+				__args [0] = new JniArgumentValue ((filter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withValueFilter.(Ljava/lang/Class;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -536,7 +536,7 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) incl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) incl).Handle);
+				__args [0] = new JniArgumentValue ((incl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) incl).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withValueInclusion.(Lcom/renrerix/jackson/annotation/JsonInclude$Include;)Lcom/renrerix/jackson/annotation/JsonInclude$Value;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonIncludeValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

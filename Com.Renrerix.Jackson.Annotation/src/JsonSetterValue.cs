@@ -242,7 +242,7 @@ namespace Com.Renrerix.Jackson.Annotation
 				// The interface is cast to Java.Lang.Object to reach its handle. An implementation
 				// that does not derive from Java.Lang.Object makes this cast throw, while null
 				// passes through to Java as null.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) src) == null ? IntPtr.Zero : ((global::Java.Lang.Object) src).Handle);
+				__args [0] = new JniArgumentValue ((src == null) ? IntPtr.Zero : ((global::Java.Lang.Object) src).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("from.(Lcom/renrerix/jackson/annotation/JsonSetter;)Lcom/renrerix/jackson/annotation/JsonSetter$Value;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonSetterValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -472,7 +472,7 @@ namespace Com.Renrerix.Jackson.Annotation
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The cast to Java.Lang.Object is only there to reach the handle. A null argument
 				// passes through as null.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) overrides) == null ? IntPtr.Zero : ((global::Java.Lang.Object) overrides).Handle);
+				__args [0] = new JniArgumentValue ((overrides == null) ? IntPtr.Zero : ((global::Java.Lang.Object) overrides).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.JsonSetterValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

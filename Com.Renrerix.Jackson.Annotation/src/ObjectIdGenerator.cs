@@ -261,8 +261,8 @@ namespace Com.Renrerix.Jackson.Annotation {
 			try {
 				// The Java object is created in two steps, with the handle set between them, so a
 				// managed subclass is registered before the Java constructor finishes.
-				var __rm = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -366,8 +366,8 @@ namespace Com.Renrerix.Jackson.Annotation {
 					__args [0] = new JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
 					__args [1] = new JniArgumentValue ((scope == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scope).Handle);
 					__args [2] = new JniArgumentValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-					var __rm = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;Ljava/lang/Class;Ljava/lang/Object;)V", GetType (), __args);
-					SetHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;Ljava/lang/Class;Ljava/lang/Object;)V", GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Class;Ljava/lang/Class;Ljava/lang/Object;)V", this, __args);
 				} finally {
 				}

@@ -66,10 +66,9 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			global::Com.Renrerix.Jackson.Annotation.SimpleObjectIdResolver __this = global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.SimpleObjectIdResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object context = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_context, JniHandleOwnership.DoNotTransfer);
-			global::Com.Renrerix.Jackson.Annotation.IObjectIdResolver __ret = __this.NewForDeserialization (context);
 			// The returned object is turned into a new local reference owned by the Java caller; a
 			// null result gives a zero handle.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.NewForDeserialization (context));
 		}
 #pragma warning restore 0169
 
@@ -86,10 +85,9 @@ namespace Com.Renrerix.Jackson.Annotation {
 		{
 			global::Com.Renrerix.Jackson.Annotation.SimpleObjectIdResolver __this = global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.SimpleObjectIdResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Renrerix.Jackson.Annotation.ObjectIdGenerator.IdKey id = global::Java.Lang.Object.GetObject<global::Com.Renrerix.Jackson.Annotation.ObjectIdGenerator.IdKey> (native_id, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object __ret = __this.ResolveId (id);
 			// Same rule as above: Java receives a fresh local reference, or zero when no object is
 			// bound to the id.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.ResolveId (id));
 		}
 #pragma warning restore 0169
 
